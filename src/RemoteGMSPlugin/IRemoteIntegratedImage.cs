@@ -1,0 +1,10 @@
+namespace RenlaVan.Interfaces.RemoteGMSPlugin
+{
+    /// <summary>
+    /// Returns the whole integrated image as one byte array.
+    /// </summary>
+    public interface IRemoteIntegratedImage
+    {
+        byte[] GetIntegratedImage();
+    }
+}
