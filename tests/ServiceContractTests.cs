@@ -52,13 +52,13 @@ namespace RenlaVan.Interfaces.Tests
         }
 
         [Fact]
-        public void IntegratedImageOffersPingAndStreamButNotArray()
+        public void IntegratedImageOffersPingStreamAndArray()
         {
             String[] names = OperationNames(typeof(IRemoteIntegratedImageWCF));
 
             Assert.Contains("Ping", names);
             Assert.Contains("GetIntegratedImageStream", names);
-            Assert.DoesNotContain("GetIntegratedImage", names);
+            Assert.Contains("GetIntegratedImage", names);
         }
 
         private static String[] OperationNames(Type contractType)
