@@ -19,7 +19,7 @@ namespace RenlaVan.Interfaces.RemoteGMSPlugin
         public Int64 Size { get; set; }
 
         [MessageBodyMember]
-        public System.IO.Stream Stream { get; set; }
+        public Stream Stream { get; set; }
 
         public override String ToString()
         {
